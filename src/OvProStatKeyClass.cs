@@ -1,0 +1,77 @@
+using stdole;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace PrimaryInterOp.MoveStatKey
+{
+  /// <summary>
+  /// Wrapper for the OvPro status key. Calls bind by DispId, so the ids must match the control's
+  /// type library; attribute order has no effect.
+  /// </summary>
+  [ClassInterface(ClassInterfaceType.None)]
+  [Guid("FA45F643-6D1A-11CF-918D-0020AF3C12CE")]
+  [ComImport]
+  [ComSourceInterfaces("PrimaryInterOp.MoveStatKey._DOvProStatKeyEvents\0\0")]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
+  public class OvProStatKeyClass : _DOvProStatKey, OvProStatKey, _DOvProStatKeyEvents_Event
+  {
+    /// <summary>
+    /// DispId -552 is the standard DISPID_ABOUTBOX.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    [DispId(-552)]
+    public virtual extern void AboutBox();
+
+    /// <summary>
+    /// PreserveSig returns the control's short result with no exception translation.
+    /// </summary>
+    [DispId(1001)]
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    public virtual extern short ModulProc([In] short nProcID, [In, MarshalAs(UnmanagedType.BStr)] string strParaList);
+
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    [DispId(1003)]
+    public virtual extern void NewLanguage();
+
+    /// <summary>
+    /// InitOCX and ExitOCX use the shared ids 1010 and 1011.
+    /// </summary>
+    [DispId(1010)]
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    public virtual extern void InitOCX();
+
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    [DispId(1011)]
+    public virtual extern void ExitOCX();
+
+    [DispId(1005)]
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    public virtual extern void NewConDB();
+
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    [DispId(1110)]
+    public virtual extern void SetText([In, MarshalAs(UnmanagedType.BStr)] string strText);
+
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    [DispId(1111)]
+    public virtual extern void SetValue([In, MarshalAs(UnmanagedType.BStr)] string strValue);
+
+    /// <summary>
+    /// nState picks the key state that receives the StdPicture.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    [DispId(1112)]
+    public virtual extern void SetPicture([In] short nState, [In, MarshalAs(UnmanagedType.Interface)] StdPicture pPic);
+
+    /// <summary>
+    /// KeyDown is 1114 and KeyUp is 1113. Keep each id with its own method.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    [DispId(1114)]
+    public virtual extern void KeyDown([In] bool bSecond);
+
+    [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+    [DispId(1113)]
+    public virtual extern void KeyUp([In] bool bSecond);
+  }
+}
