@@ -72,5 +72,14 @@ namespace PrimaryInterOp.MoveStatKey
     [DispId(1113)]
     [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
     public virtual extern void KeyUp([In] bool bSecond);
+
+    public virtual extern event _DIncStatKeyEvents_HelpEventHandler Help;
+    public virtual extern event _DIncStatKeyEvents_InitOKEventHandler InitOK;
+    public virtual extern event _DIncStatKeyEvents_EnableModulProcEventHandler EnableModulProc;
+    public virtual extern event _DIncStatKeyEvents_CheckModulProcEventHandler CheckModulProc;
+    public virtual extern event _DIncStatKeyEvents_StatKeyClickEventHandler StatKeyClick;
+    public virtual extern event _DIncStatKeyEvents_StatKeyDownEventHandler StatKeyDown;
+    public virtual extern event _DIncStatKeyEvents_StatKeyUpEventHandler StatKeyUp;
+    public virtual extern event _DIncStatKeyEvents_StateChangedEventHandler StateChanged;
   }
 }

@@ -85,5 +85,18 @@ namespace PrimaryInterOp.MoveStatKey
     [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
     [DispId(9)]
     public virtual extern void SetIncState([In] short nState);
+
+    public virtual extern event _DModeStatKeyEvents_HelpEventHandler Help;
+    public virtual extern event _DModeStatKeyEvents_InitOKEventHandler InitOK;
+    public virtual extern event _DModeStatKeyEvents_EnableModulProcEventHandler EnableModulProc;
+    public virtual extern event _DModeStatKeyEvents_CheckModulProcEventHandler CheckModulProc;
+    public virtual extern event _DModeStatKeyEvents_StatKeyClickEventHandler StatKeyClick;
+    public virtual extern event _DModeStatKeyEvents_StatKeyDownEventHandler StatKeyDown;
+    public virtual extern event _DModeStatKeyEvents_StatKeyUpEventHandler StatKeyUp;
+    public virtual extern event _DModeStatKeyEvents_StateChangedEventHandler StateChanged;
+    public virtual extern event _DModeStatKeyEvents_NewModeOPEventHandler NewModeOP;
+    public virtual extern event _DModeStatKeyEvents_SafetySwitchChangedEventHandler SafetySwitchChanged;
+    public virtual extern event _DModeStatKeyEvents_DrivesOkChangedEventHandler DrivesOkChanged;
+    public virtual extern event _DModeStatKeyEvents_NewIncStateEventHandler NewIncState;
   }
 }

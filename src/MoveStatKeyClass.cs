@@ -73,5 +73,14 @@ namespace PrimaryInterOp.MoveStatKey
     [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
     [DispId(1113)]
     public virtual extern void KeyUp([In] bool bSecond);
+
+    public virtual extern event _DMoveStatKeyEvents_HelpEventHandler Help;
+    public virtual extern event _DMoveStatKeyEvents_InitOKEventHandler InitOK;
+    public virtual extern event _DMoveStatKeyEvents_EnableModulProcEventHandler EnableModulProc;
+    public virtual extern event _DMoveStatKeyEvents_CheckModulProcEventHandler CheckModulProc;
+    public virtual extern event _DMoveStatKeyEvents_StatKeyClickEventHandler StatKeyClick;
+    public virtual extern event _DMoveStatKeyEvents_StatKeyDownEventHandler StatKeyDown;
+    public virtual extern event _DMoveStatKeyEvents_StatKeyUpEventHandler StatKeyUp;
+    public virtual extern event _DMoveStatKeyEvents_StateChangedEventHandler StateChanged;
   }
 }

@@ -147,6 +147,19 @@ namespace PrimaryInterOp.MoveStatKey
         private UCOMIConnectionPoint m_ConnectionPoint;
         private UCOMIConnectionPointContainer m_ConnectionPointContainer;
 
+        event _DModeStatKeyEvents_HelpEventHandler _DModeStatKeyEvents_Event.Help { add { add_Help(value); } remove { remove_Help(value); } }
+        event _DModeStatKeyEvents_InitOKEventHandler _DModeStatKeyEvents_Event.InitOK { add { add_InitOK(value); } remove { remove_InitOK(value); } }
+        event _DModeStatKeyEvents_EnableModulProcEventHandler _DModeStatKeyEvents_Event.EnableModulProc { add { add_EnableModulProc(value); } remove { remove_EnableModulProc(value); } }
+        event _DModeStatKeyEvents_CheckModulProcEventHandler _DModeStatKeyEvents_Event.CheckModulProc { add { add_CheckModulProc(value); } remove { remove_CheckModulProc(value); } }
+        event _DModeStatKeyEvents_StatKeyClickEventHandler _DModeStatKeyEvents_Event.StatKeyClick { add { add_StatKeyClick(value); } remove { remove_StatKeyClick(value); } }
+        event _DModeStatKeyEvents_StatKeyDownEventHandler _DModeStatKeyEvents_Event.StatKeyDown { add { add_StatKeyDown(value); } remove { remove_StatKeyDown(value); } }
+        event _DModeStatKeyEvents_StatKeyUpEventHandler _DModeStatKeyEvents_Event.StatKeyUp { add { add_StatKeyUp(value); } remove { remove_StatKeyUp(value); } }
+        event _DModeStatKeyEvents_StateChangedEventHandler _DModeStatKeyEvents_Event.StateChanged { add { add_StateChanged(value); } remove { remove_StateChanged(value); } }
+        event _DModeStatKeyEvents_NewModeOPEventHandler _DModeStatKeyEvents_Event.NewModeOP { add { add_NewModeOP(value); } remove { remove_NewModeOP(value); } }
+        event _DModeStatKeyEvents_SafetySwitchChangedEventHandler _DModeStatKeyEvents_Event.SafetySwitchChanged { add { add_SafetySwitchChanged(value); } remove { remove_SafetySwitchChanged(value); } }
+        event _DModeStatKeyEvents_DrivesOkChangedEventHandler _DModeStatKeyEvents_Event.DrivesOkChanged { add { add_DrivesOkChanged(value); } remove { remove_DrivesOkChanged(value); } }
+        event _DModeStatKeyEvents_NewIncStateEventHandler _DModeStatKeyEvents_Event.NewIncState { add { add_NewIncState(value); } remove { remove_NewIncState(value); } }
+
         // Methods
         public _DModeStatKeyEvents_EventProvider(object container)
         {
@@ -378,7 +391,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             // Dispose goes through the Finalize path and then suppresses finalization, so that
             // cleanup does not run a second time from the finalizer.
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
 

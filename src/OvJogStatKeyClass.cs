@@ -73,5 +73,15 @@ namespace PrimaryInterOp.MoveStatKey
     [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
     [DispId(1113)]
     public virtual extern void KeyUp([In] bool bSecond);
+
+    public virtual extern event _DOvJogStatKeyEvents_HelpEventHandler Help;
+    public virtual extern event _DOvJogStatKeyEvents_InitOKEventHandler InitOK;
+    public virtual extern event _DOvJogStatKeyEvents_EnableModulProcEventHandler EnableModulProc;
+    public virtual extern event _DOvJogStatKeyEvents_CheckModulProcEventHandler CheckModulProc;
+    public virtual extern event _DOvJogStatKeyEvents_StatKeyClickEventHandler StatKeyClick;
+    public virtual extern event _DOvJogStatKeyEvents_StatKeyDownEventHandler StatKeyDown;
+    public virtual extern event _DOvJogStatKeyEvents_StatKeyUpEventHandler StatKeyUp;
+    public virtual extern event _DOvJogStatKeyEvents_StateChangedEventHandler StateChanged;
+    public virtual extern event _DOvJogStatKeyEvents_NewValueEventHandler NewValue;
   }
 }

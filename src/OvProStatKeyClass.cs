@@ -73,5 +73,15 @@ namespace PrimaryInterOp.MoveStatKey
     [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
     [DispId(1113)]
     public virtual extern void KeyUp([In] bool bSecond);
+
+    public virtual extern event _DOvProStatKeyEvents_HelpEventHandler Help;
+    public virtual extern event _DOvProStatKeyEvents_InitOKEventHandler InitOK;
+    public virtual extern event _DOvProStatKeyEvents_EnableModulProcEventHandler EnableModulProc;
+    public virtual extern event _DOvProStatKeyEvents_CheckModulProcEventHandler CheckModulProc;
+    public virtual extern event _DOvProStatKeyEvents_StatKeyClickEventHandler StatKeyClick;
+    public virtual extern event _DOvProStatKeyEvents_StatKeyDownEventHandler StatKeyDown;
+    public virtual extern event _DOvProStatKeyEvents_StatKeyUpEventHandler StatKeyUp;
+    public virtual extern event _DOvProStatKeyEvents_StateChangedEventHandler StateChanged;
+    public virtual extern event _DOvProStatKeyEvents_NewValueEventHandler NewValue;
   }
 }

@@ -148,6 +148,31 @@ namespace PrimaryInterOp.MoveStatKey
     [ComVisible(false)]
     public delegate void _DIncStatKeyEvents_StateChangedEventHandler(short nState);
 
+    [
+        ComEventInterface(typeof(_DIncStatKeyEvents), typeof(_DIncStatKeyEvents_EventProvider)), 
+        ComVisible(false)
+    ]
+    public interface _DIncStatKeyEvents_Event
+    {
+        event _DIncStatKeyEvents_HelpEventHandler Help;
+        event _DIncStatKeyEvents_InitOKEventHandler InitOK;
+        event _DIncStatKeyEvents_EnableModulProcEventHandler EnableModulProc;
+        event _DIncStatKeyEvents_CheckModulProcEventHandler CheckModulProc;
+        event _DIncStatKeyEvents_StatKeyClickEventHandler StatKeyClick;
+        event _DIncStatKeyEvents_StatKeyDownEventHandler StatKeyDown;
+        event _DIncStatKeyEvents_StatKeyUpEventHandler StatKeyUp;
+        event _DIncStatKeyEvents_StateChangedEventHandler StateChanged;
+    }
+
+    [
+        ComImport(), 
+        Guid("FA45F649-6D1A-11CF-918D-0020AF3C12CE"), 
+        CoClass(typeof(IncStatKeyClass))
+    ]
+    public interface IncStatKey : _DIncStatKey, _DIncStatKeyEvents_Event
+    {
+    }
+
     /// <summary>
     /// Mode key interface. Its first members repeat the increment key's DispIds one for one, so
     /// code driving either control through IDispatch uses the same ids for the shared members.
@@ -302,6 +327,35 @@ namespace PrimaryInterOp.MoveStatKey
     [ComVisible(false)]
     public delegate void _DModeStatKeyEvents_StateChangedEventHandler(short nState);
 
+    [
+        ComEventInterface(typeof(_DModeStatKeyEvents), typeof(_DModeStatKeyEvents_EventProvider)), 
+        ComVisible(false)
+    ]
+    public interface _DModeStatKeyEvents_Event
+    {
+        event _DModeStatKeyEvents_HelpEventHandler Help;
+        event _DModeStatKeyEvents_InitOKEventHandler InitOK;
+        event _DModeStatKeyEvents_EnableModulProcEventHandler EnableModulProc;
+        event _DModeStatKeyEvents_CheckModulProcEventHandler CheckModulProc;
+        event _DModeStatKeyEvents_StatKeyClickEventHandler StatKeyClick;
+        event _DModeStatKeyEvents_StatKeyDownEventHandler StatKeyDown;
+        event _DModeStatKeyEvents_StatKeyUpEventHandler StatKeyUp;
+        event _DModeStatKeyEvents_StateChangedEventHandler StateChanged;
+        event _DModeStatKeyEvents_NewModeOPEventHandler NewModeOP;
+        event _DModeStatKeyEvents_SafetySwitchChangedEventHandler SafetySwitchChanged;
+        event _DModeStatKeyEvents_DrivesOkChangedEventHandler DrivesOkChanged;
+        event _DModeStatKeyEvents_NewIncStateEventHandler NewIncState;
+    }
+
+    [
+        ComImport(), 
+        Guid("FA45F633-6D1A-11CF-918D-0020AF3C12CE"), 
+        CoClass(typeof(ModeStatKeyClass))
+    ]
+    public interface ModeStatKey : _DModeStatKey, _DModeStatKeyEvents_Event
+    {
+    }
+
     /// <summary>
     /// Movement key interface. It has exactly the shared member set with the same DispIds as the
     /// increment key and no extra methods.
@@ -408,4 +462,29 @@ namespace PrimaryInterOp.MoveStatKey
 
     [ComVisible(false)]
     public delegate void _DMoveStatKeyEvents_StateChangedEventHandler(short nState);
+
+    [
+        ComEventInterface(typeof(_DMoveStatKeyEvents), typeof(_DMoveStatKeyEvents_EventProvider)), 
+        ComVisible(false)
+    ]
+    public interface _DMoveStatKeyEvents_Event
+    {
+        event _DMoveStatKeyEvents_HelpEventHandler Help;
+        event _DMoveStatKeyEvents_InitOKEventHandler InitOK;
+        event _DMoveStatKeyEvents_EnableModulProcEventHandler EnableModulProc;
+        event _DMoveStatKeyEvents_CheckModulProcEventHandler CheckModulProc;
+        event _DMoveStatKeyEvents_StatKeyClickEventHandler StatKeyClick;
+        event _DMoveStatKeyEvents_StatKeyDownEventHandler StatKeyDown;
+        event _DMoveStatKeyEvents_StatKeyUpEventHandler StatKeyUp;
+        event _DMoveStatKeyEvents_StateChangedEventHandler StateChanged;
+    }
+
+    [
+        ComImport(), 
+        Guid("FA45F621-6D1A-11CF-918D-0020AF3C12CE"), 
+        CoClass(typeof(MoveStatKeyClass))
+    ]
+    public interface MoveStatKey : _DMoveStatKey, _DMoveStatKeyEvents_Event
+    {
+    }
 }

@@ -257,6 +257,27 @@ namespace PrimaryInterOp.MoveStatKey {
         void NewValue(short nValue);
     }
     
+    [ComEventInterfaceAttribute(typeof(_DOvJogStatKeyEvents), typeof(_DOvJogStatKeyEvents_EventProvider))]
+    [ComVisibleAttribute(false)]
+    public interface _DOvJogStatKeyEvents_Event {
+        
+        event _DOvJogStatKeyEvents_HelpEventHandler Help;
+        event _DOvJogStatKeyEvents_InitOKEventHandler InitOK;
+        event _DOvJogStatKeyEvents_EnableModulProcEventHandler EnableModulProc;
+        event _DOvJogStatKeyEvents_CheckModulProcEventHandler CheckModulProc;
+        event _DOvJogStatKeyEvents_StatKeyClickEventHandler StatKeyClick;
+        event _DOvJogStatKeyEvents_StatKeyDownEventHandler StatKeyDown;
+        event _DOvJogStatKeyEvents_StatKeyUpEventHandler StatKeyUp;
+        event _DOvJogStatKeyEvents_StateChangedEventHandler StateChanged;
+        event _DOvJogStatKeyEvents_NewValueEventHandler NewValue;
+    }
+    
+    [ComImport()]
+    [GuidAttribute("FA45F644-6D1A-11CF-918D-0020AF3C12CE")]
+    [CoClassAttribute(typeof(OvJogStatKeyClass))]
+    public interface OvJogStatKey : _DOvJogStatKey, _DOvJogStatKeyEvents_Event {
+    }
+    
     /// <summary>
     /// Program override dispatch interface. Its members and DISPIDs are identical to
     /// _DOvJogStatKey, and only the GUID differs. The two interfaces are distinct COM types, so an
@@ -360,6 +381,27 @@ namespace PrimaryInterOp.MoveStatKey {
         void NewValue(short nValue);
     }
     
+    [ComEventInterfaceAttribute(typeof(_DOvProStatKeyEvents), typeof(_DOvProStatKeyEvents_EventProvider))]
+    [ComVisibleAttribute(false)]
+    public interface _DOvProStatKeyEvents_Event {
+        
+        event _DOvProStatKeyEvents_HelpEventHandler Help;
+        event _DOvProStatKeyEvents_InitOKEventHandler InitOK;
+        event _DOvProStatKeyEvents_EnableModulProcEventHandler EnableModulProc;
+        event _DOvProStatKeyEvents_CheckModulProcEventHandler CheckModulProc;
+        event _DOvProStatKeyEvents_StatKeyClickEventHandler StatKeyClick;
+        event _DOvProStatKeyEvents_StatKeyDownEventHandler StatKeyDown;
+        event _DOvProStatKeyEvents_StatKeyUpEventHandler StatKeyUp;
+        event _DOvProStatKeyEvents_StateChangedEventHandler StateChanged;
+        event _DOvProStatKeyEvents_NewValueEventHandler NewValue;
+    }
+    
+    [ComImport()]
+    [GuidAttribute("FA45F641-6D1A-11CF-918D-0020AF3C12CE")]
+    [CoClassAttribute(typeof(OvProStatKeyClass))]
+    public interface OvProStatKey : _DOvProStatKey, _DOvProStatKeyEvents_Event {
+    }
+    
     /// <summary>
     /// Step control dispatch interface. It has the same member set and DISPIDs as the override
     /// controls.
@@ -456,5 +498,25 @@ namespace PrimaryInterOp.MoveStatKey {
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispIdAttribute(1103)]
         void StateChanged(short nState);
+    }
+    
+    [ComEventInterfaceAttribute(typeof(_DStepStatKeyEvents), typeof(_DStepStatKeyEvents_EventProvider))]
+    [ComVisibleAttribute(false)]
+    public interface _DStepStatKeyEvents_Event {
+        
+        event _DStepStatKeyEvents_HelpEventHandler Help;
+        event _DStepStatKeyEvents_InitOKEventHandler InitOK;
+        event _DStepStatKeyEvents_EnableModulProcEventHandler EnableModulProc;
+        event _DStepStatKeyEvents_CheckModulProcEventHandler CheckModulProc;
+        event _DStepStatKeyEvents_StatKeyClickEventHandler StatKeyClick;
+        event _DStepStatKeyEvents_StatKeyDownEventHandler StatKeyDown;
+        event _DStepStatKeyEvents_StatKeyUpEventHandler StatKeyUp;
+        event _DStepStatKeyEvents_StateChangedEventHandler StateChanged;
+    }
+    
+    [ComImport()]
+    [GuidAttribute("FA45F637-6D1A-11CF-918D-0020AF3C12CE")]
+    [CoClassAttribute(typeof(StepStatKeyClass))]
+    public interface StepStatKey : _DStepStatKey, _DStepStatKeyEvents_Event {
     }
 }

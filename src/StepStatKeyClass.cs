@@ -73,5 +73,14 @@ namespace PrimaryInterOp.MoveStatKey
     [DispId(1113)]
     [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
     public virtual extern void KeyUp([In] bool bSecond);
+
+    public virtual extern event _DStepStatKeyEvents_HelpEventHandler Help;
+    public virtual extern event _DStepStatKeyEvents_InitOKEventHandler InitOK;
+    public virtual extern event _DStepStatKeyEvents_EnableModulProcEventHandler EnableModulProc;
+    public virtual extern event _DStepStatKeyEvents_CheckModulProcEventHandler CheckModulProc;
+    public virtual extern event _DStepStatKeyEvents_StatKeyClickEventHandler StatKeyClick;
+    public virtual extern event _DStepStatKeyEvents_StatKeyDownEventHandler StatKeyDown;
+    public virtual extern event _DStepStatKeyEvents_StatKeyUpEventHandler StatKeyUp;
+    public virtual extern event _DStepStatKeyEvents_StateChangedEventHandler StateChanged;
   }
 }

@@ -25,6 +25,16 @@ namespace PrimaryInterOp.MoveStatKey
         /// </summary>
         UCOMIConnectionPoint m_ConnectionPoint;
 
+        event _DOvProStatKeyEvents_HelpEventHandler _DOvProStatKeyEvents_Event.Help { add { add_Help(value); } remove { remove_Help(value); } }
+        event _DOvProStatKeyEvents_InitOKEventHandler _DOvProStatKeyEvents_Event.InitOK { add { add_InitOK(value); } remove { remove_InitOK(value); } }
+        event _DOvProStatKeyEvents_EnableModulProcEventHandler _DOvProStatKeyEvents_Event.EnableModulProc { add { add_EnableModulProc(value); } remove { remove_EnableModulProc(value); } }
+        event _DOvProStatKeyEvents_CheckModulProcEventHandler _DOvProStatKeyEvents_Event.CheckModulProc { add { add_CheckModulProc(value); } remove { remove_CheckModulProc(value); } }
+        event _DOvProStatKeyEvents_StatKeyClickEventHandler _DOvProStatKeyEvents_Event.StatKeyClick { add { add_StatKeyClick(value); } remove { remove_StatKeyClick(value); } }
+        event _DOvProStatKeyEvents_StatKeyDownEventHandler _DOvProStatKeyEvents_Event.StatKeyDown { add { add_StatKeyDown(value); } remove { remove_StatKeyDown(value); } }
+        event _DOvProStatKeyEvents_StatKeyUpEventHandler _DOvProStatKeyEvents_Event.StatKeyUp { add { add_StatKeyUp(value); } remove { remove_StatKeyUp(value); } }
+        event _DOvProStatKeyEvents_StateChangedEventHandler _DOvProStatKeyEvents_Event.StateChanged { add { add_StateChanged(value); } remove { remove_StateChanged(value); } }
+        event _DOvProStatKeyEvents_NewValueEventHandler _DOvProStatKeyEvents_Event.NewValue { add { add_NewValue(value); } remove { remove_NewValue(value); } }
+
         // ----------------------------------------------------------
         //		Constructor
         // ----------------------------------------------------------

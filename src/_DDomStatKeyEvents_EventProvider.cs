@@ -1,0 +1,412 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Collections;
+using System.Reflection;
+namespace PrimaryInterOp.MoveStatKey
+{
+    /// <summary>
+    /// Helper class for connecting to COM connection points.
+    /// </summary>
+    internal sealed class _DDomStatKeyEvents_EventProvider : _DDomStatKeyEvents_Event , IDisposable
+    {
+        UCOMIConnectionPointContainer m_ConnectionPointContainer;
+        ArrayList m_aEventSinkHelpers;
+        UCOMIConnectionPoint m_ConnectionPoint;
+
+        // ----------------------------------------------------------
+        //		Constructor
+        // ----------------------------------------------------------
+        public _DDomStatKeyEvents_EventProvider( object  ContainerObject )
+        {
+            m_ConnectionPointContainer = (UCOMIConnectionPointContainer ) ContainerObject;
+        }
+
+        private void Init()
+        {
+            UCOMIConnectionPoint tmp = null;
+            Guid theGuid = new Guid ("FA45F627-6D1A-11CF-918D-0020AF3C12CE");
+            m_ConnectionPointContainer.FindConnectionPoint( ref theGuid, out tmp);
+            m_ConnectionPoint = (UCOMIConnectionPoint) tmp;
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        event _DDomStatKeyEvents_HelpEventHandler _DDomStatKeyEvents_Event.Help { add { add_Help(value); } remove { remove_Help(value); } }
+        event _DDomStatKeyEvents_InitOKEventHandler _DDomStatKeyEvents_Event.InitOK { add { add_InitOK(value); } remove { remove_InitOK(value); } }
+        event _DDomStatKeyEvents_EnableModulProcEventHandler _DDomStatKeyEvents_Event.EnableModulProc { add { add_EnableModulProc(value); } remove { remove_EnableModulProc(value); } }
+        event _DDomStatKeyEvents_CheckModulProcEventHandler _DDomStatKeyEvents_Event.CheckModulProc { add { add_CheckModulProc(value); } remove { remove_CheckModulProc(value); } }
+        event _DDomStatKeyEvents_StatKeyClickEventHandler _DDomStatKeyEvents_Event.StatKeyClick { add { add_StatKeyClick(value); } remove { remove_StatKeyClick(value); } }
+        event _DDomStatKeyEvents_StatKeyDownEventHandler _DDomStatKeyEvents_Event.StatKeyDown { add { add_StatKeyDown(value); } remove { remove_StatKeyDown(value); } }
+        event _DDomStatKeyEvents_StatKeyUpEventHandler _DDomStatKeyEvents_Event.StatKeyUp { add { add_StatKeyUp(value); } remove { remove_StatKeyUp(value); } }
+        event _DDomStatKeyEvents_StateChangedEventHandler _DDomStatKeyEvents_Event.StateChanged { add { add_StateChanged(value); } remove { remove_StateChanged(value); } }
+
+        /// <summary>
+        /// Adds a new event handler for the Help event.
+        /// </summary>
+        public void add_Help (_DDomStatKeyEvents_HelpEventHandler HelpDelegate)
+        {
+            lock(this)
+            {
+                if (m_ConnectionPoint == null) Init ();
+
+                _DDomStatKeyEvents_SinkHelper aEventSink = new _DDomStatKeyEvents_SinkHelper();
+                int cookie;
+
+                m_ConnectionPoint.Advise( aEventSink, out cookie );
+                aEventSink.m_dwCookie = cookie;
+                aEventSink.m_HelpDelegate = HelpDelegate;
+                m_aEventSinkHelpers.Add( aEventSink );
+            }
+        }
+
+        /// <summary>
+        /// Removes an event handler from the Help event.
+        /// </summary>
+        public void remove_Help (_DDomStatKeyEvents_HelpEventHandler HelpDelegate)
+        {
+            lock(this)
+            {
+                int aCount = m_aEventSinkHelpers.Count;
+                for( int i = 0; i < aCount; i++ )
+                {
+                    _DDomStatKeyEvents_SinkHelper aEventSink = (_DDomStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
+                    if (aEventSink.m_HelpDelegate != null && aEventSink.m_HelpDelegate.Equals (HelpDelegate) )
+                    {
+                        m_aEventSinkHelpers.RemoveAt( i );
+                        m_ConnectionPoint.Unadvise( aEventSink.m_dwCookie );
+                        if (aCount == 1) // release held objects.
+                        {
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Adds a new event handler for the InitOK event.
+        /// </summary>
+        public void add_InitOK (_DDomStatKeyEvents_InitOKEventHandler InitOKDelegate)
+        {
+            lock(this)
+            {
+                if (m_ConnectionPoint == null) Init ();
+
+                _DDomStatKeyEvents_SinkHelper aEventSink = new _DDomStatKeyEvents_SinkHelper();
+                int cookie;
+
+                m_ConnectionPoint.Advise( aEventSink, out cookie );
+                aEventSink.m_dwCookie = cookie;
+                aEventSink.m_InitOKDelegate = InitOKDelegate;
+                m_aEventSinkHelpers.Add( aEventSink );
+            }
+        }
+
+        /// <summary>
+        /// Removes an event handler from the InitOK event.
+        /// </summary>
+        public void remove_InitOK (_DDomStatKeyEvents_InitOKEventHandler InitOKDelegate)
+        {
+            lock(this)
+            {
+                int aCount = m_aEventSinkHelpers.Count;
+                for( int i = 0; i < aCount; i++ )
+                {
+                    _DDomStatKeyEvents_SinkHelper aEventSink = (_DDomStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
+                    if (aEventSink.m_InitOKDelegate != null && aEventSink.m_InitOKDelegate.Equals (InitOKDelegate) )
+                    {
+                        m_aEventSinkHelpers.RemoveAt( i );
+                        m_ConnectionPoint.Unadvise( aEventSink.m_dwCookie );
+                        if (aCount == 1) // release held objects.
+                        {
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Adds a new event handler for the EnableModulProc event.
+        /// </summary>
+        public void add_EnableModulProc (_DDomStatKeyEvents_EnableModulProcEventHandler EnableModulProcDelegate)
+        {
+            lock(this)
+            {
+                if (m_ConnectionPoint == null) Init ();
+
+                _DDomStatKeyEvents_SinkHelper aEventSink = new _DDomStatKeyEvents_SinkHelper();
+                int cookie;
+
+                m_ConnectionPoint.Advise( aEventSink, out cookie );
+                aEventSink.m_dwCookie = cookie;
+                aEventSink.m_EnableModulProcDelegate = EnableModulProcDelegate;
+                m_aEventSinkHelpers.Add( aEventSink );
+            }
+        }
+
+        /// <summary>
+        /// Removes an event handler from the EnableModulProc event.
+        /// </summary>
+        public void remove_EnableModulProc (_DDomStatKeyEvents_EnableModulProcEventHandler EnableModulProcDelegate)
+        {
+            lock(this)
+            {
+                int aCount = m_aEventSinkHelpers.Count;
+                for( int i = 0; i < aCount; i++ )
+                {
+                    _DDomStatKeyEvents_SinkHelper aEventSink = (_DDomStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
+                    if (aEventSink.m_EnableModulProcDelegate != null && aEventSink.m_EnableModulProcDelegate.Equals (EnableModulProcDelegate) )
+                    {
+                        m_aEventSinkHelpers.RemoveAt( i );
+                        m_ConnectionPoint.Unadvise( aEventSink.m_dwCookie );
+                        if (aCount == 1) // release held objects.
+                        {
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Adds a new event handler for the CheckModulProc event.
+        /// </summary>
+        public void add_CheckModulProc (_DDomStatKeyEvents_CheckModulProcEventHandler CheckModulProcDelegate)
+        {
+            lock(this)
+            {
+                if (m_ConnectionPoint == null) Init ();
+
+                _DDomStatKeyEvents_SinkHelper aEventSink = new _DDomStatKeyEvents_SinkHelper();
+                int cookie;
+
+                m_ConnectionPoint.Advise( aEventSink, out cookie );
+                aEventSink.m_dwCookie = cookie;
+                aEventSink.m_CheckModulProcDelegate = CheckModulProcDelegate;
+                m_aEventSinkHelpers.Add( aEventSink );
+            }
+        }
+
+        /// <summary>
+        /// Removes an event handler from the CheckModulProc event.
+        /// </summary>
+        public void remove_CheckModulProc (_DDomStatKeyEvents_CheckModulProcEventHandler CheckModulProcDelegate)
+        {
+            lock(this)
+            {
+                int aCount = m_aEventSinkHelpers.Count;
+                for( int i = 0; i < aCount; i++ )
+                {
+                    _DDomStatKeyEvents_SinkHelper aEventSink = (_DDomStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
+                    if (aEventSink.m_CheckModulProcDelegate != null && aEventSink.m_CheckModulProcDelegate.Equals (CheckModulProcDelegate) )
+                    {
+                        m_aEventSinkHelpers.RemoveAt( i );
+                        m_ConnectionPoint.Unadvise( aEventSink.m_dwCookie );
+                        if (aCount == 1) // release held objects.
+                        {
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Adds a new event handler for the StatKeyClick event.
+        /// </summary>
+        public void add_StatKeyClick (_DDomStatKeyEvents_StatKeyClickEventHandler StatKeyClickDelegate)
+        {
+            lock(this)
+            {
+                if (m_ConnectionPoint == null) Init ();
+
+                _DDomStatKeyEvents_SinkHelper aEventSink = new _DDomStatKeyEvents_SinkHelper();
+                int cookie;
+
+                m_ConnectionPoint.Advise( aEventSink, out cookie );
+                aEventSink.m_dwCookie = cookie;
+                aEventSink.m_StatKeyClickDelegate = StatKeyClickDelegate;
+                m_aEventSinkHelpers.Add( aEventSink );
+            }
+        }
+
+        /// <summary>
+        /// Removes an event handler from the StatKeyClick event.
+        /// </summary>
+        public void remove_StatKeyClick (_DDomStatKeyEvents_StatKeyClickEventHandler StatKeyClickDelegate)
+        {
+            lock(this)
+            {
+                int aCount = m_aEventSinkHelpers.Count;
+                for( int i = 0; i < aCount; i++ )
+                {
+                    _DDomStatKeyEvents_SinkHelper aEventSink = (_DDomStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
+                    if (aEventSink.m_StatKeyClickDelegate != null && aEventSink.m_StatKeyClickDelegate.Equals (StatKeyClickDelegate) )
+                    {
+                        m_aEventSinkHelpers.RemoveAt( i );
+                        m_ConnectionPoint.Unadvise( aEventSink.m_dwCookie );
+                        if (aCount == 1) // release held objects.
+                        {
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Adds a new event handler for the StatKeyDown event.
+        /// </summary>
+        public void add_StatKeyDown (_DDomStatKeyEvents_StatKeyDownEventHandler StatKeyDownDelegate)
+        {
+            lock(this)
+            {
+                if (m_ConnectionPoint == null) Init ();
+
+                _DDomStatKeyEvents_SinkHelper aEventSink = new _DDomStatKeyEvents_SinkHelper();
+                int cookie;
+
+                m_ConnectionPoint.Advise( aEventSink, out cookie );
+                aEventSink.m_dwCookie = cookie;
+                aEventSink.m_StatKeyDownDelegate = StatKeyDownDelegate;
+                m_aEventSinkHelpers.Add( aEventSink );
+            }
+        }
+
+        /// <summary>
+        /// Removes an event handler from the StatKeyDown event.
+        /// </summary>
+        public void remove_StatKeyDown (_DDomStatKeyEvents_StatKeyDownEventHandler StatKeyDownDelegate)
+        {
+            lock(this)
+            {
+                int aCount = m_aEventSinkHelpers.Count;
+                for( int i = 0; i < aCount; i++ )
+                {
+                    _DDomStatKeyEvents_SinkHelper aEventSink = (_DDomStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
+                    if (aEventSink.m_StatKeyDownDelegate != null && aEventSink.m_StatKeyDownDelegate.Equals (StatKeyDownDelegate) )
+                    {
+                        m_aEventSinkHelpers.RemoveAt( i );
+                        m_ConnectionPoint.Unadvise( aEventSink.m_dwCookie );
+                        if (aCount == 1) // release held objects.
+                        {
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Adds a new event handler for the StatKeyUp event.
+        /// </summary>
+        public void add_StatKeyUp (_DDomStatKeyEvents_StatKeyUpEventHandler StatKeyUpDelegate)
+        {
+            lock(this)
+            {
+                if (m_ConnectionPoint == null) Init ();
+
+                _DDomStatKeyEvents_SinkHelper aEventSink = new _DDomStatKeyEvents_SinkHelper();
+                int cookie;
+
+                m_ConnectionPoint.Advise( aEventSink, out cookie );
+                aEventSink.m_dwCookie = cookie;
+                aEventSink.m_StatKeyUpDelegate = StatKeyUpDelegate;
+                m_aEventSinkHelpers.Add( aEventSink );
+            }
+        }
+
+        /// <summary>
+        /// Removes an event handler from the StatKeyUp event.
+        /// </summary>
+        public void remove_StatKeyUp (_DDomStatKeyEvents_StatKeyUpEventHandler StatKeyUpDelegate)
+        {
+            lock(this)
+            {
+                int aCount = m_aEventSinkHelpers.Count;
+                for( int i = 0; i < aCount; i++ )
+                {
+                    _DDomStatKeyEvents_SinkHelper aEventSink = (_DDomStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
+                    if (aEventSink.m_StatKeyUpDelegate != null && aEventSink.m_StatKeyUpDelegate.Equals (StatKeyUpDelegate) )
+                    {
+                        m_aEventSinkHelpers.RemoveAt( i );
+                        m_ConnectionPoint.Unadvise( aEventSink.m_dwCookie );
+                        if (aCount == 1) // release held objects.
+                        {
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Adds a new event handler for the StateChanged event.
+        /// </summary>
+        public void add_StateChanged (_DDomStatKeyEvents_StateChangedEventHandler StateChangedDelegate)
+        {
+            lock(this)
+            {
+                if (m_ConnectionPoint == null) Init ();
+
+                _DDomStatKeyEvents_SinkHelper aEventSink = new _DDomStatKeyEvents_SinkHelper();
+                int cookie;
+
+                m_ConnectionPoint.Advise( aEventSink, out cookie );
+                aEventSink.m_dwCookie = cookie;
+                aEventSink.m_StateChangedDelegate = StateChangedDelegate;
+                m_aEventSinkHelpers.Add( aEventSink );
+            }
+        }
+
+        /// <summary>
+        /// Removes an event handler from the StateChanged event.
+        /// </summary>
+        public void remove_StateChanged (_DDomStatKeyEvents_StateChangedEventHandler StateChangedDelegate)
+        {
+            lock(this)
+            {
+                int aCount = m_aEventSinkHelpers.Count;
+                for( int i = 0; i < aCount; i++ )
+                {
+                    _DDomStatKeyEvents_SinkHelper aEventSink = (_DDomStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
+                    if (aEventSink.m_StateChangedDelegate != null && aEventSink.m_StateChangedDelegate.Equals (StateChangedDelegate) )
+                    {
+                        m_aEventSinkHelpers.RemoveAt( i );
+                        m_ConnectionPoint.Unadvise( aEventSink.m_dwCookie );
+                        if (aCount == 1) // release held objects.
+                        {
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+        // ----------------------------------------------------------------------
+        /// <summary>
+        /// Implements IDisposable.Dispose for automatic disposal in 'using' blocks.
+        /// </summary>
+        public void Dispose( )
+        {
+            typeof(object).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
+            System.GC.SuppressFinalize (this);
+        }
+    }
+}

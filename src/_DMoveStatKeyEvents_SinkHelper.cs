@@ -1,0 +1,85 @@
+using System;
+using System.Runtime.InteropServices;
+namespace PrimaryInterOp.MoveStatKey
+{
+    /// <summary>
+    /// Class implementing the event interface, for sinking COM connection point events.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    internal sealed class _DMoveStatKeyEvents_SinkHelper : _DMoveStatKeyEvents
+    {
+        public _DMoveStatKeyEvents_HelpEventHandler       m_HelpDelegate;
+        public _DMoveStatKeyEvents_InitOKEventHandler       m_InitOKDelegate;
+        public _DMoveStatKeyEvents_EnableModulProcEventHandler       m_EnableModulProcDelegate;
+        public _DMoveStatKeyEvents_CheckModulProcEventHandler       m_CheckModulProcDelegate;
+        public _DMoveStatKeyEvents_StatKeyClickEventHandler       m_StatKeyClickDelegate;
+        public _DMoveStatKeyEvents_StatKeyDownEventHandler       m_StatKeyDownDelegate;
+        public _DMoveStatKeyEvents_StatKeyUpEventHandler       m_StatKeyUpDelegate;
+        public _DMoveStatKeyEvents_StateChangedEventHandler       m_StateChangedDelegate;
+        public int       m_dwCookie;
+
+        public void Help (String  strModule, String  strKey)
+        {
+            if( m_HelpDelegate != null)
+                m_HelpDelegate (strModule, strKey);
+        }
+
+        public void InitOK (Boolean  bOK)
+        {
+            if( m_InitOKDelegate != null)
+                m_InitOKDelegate (bOK);
+        }
+
+        public void EnableModulProc (short  nProcID, Boolean  bEnable)
+        {
+            if( m_EnableModulProcDelegate != null)
+                m_EnableModulProcDelegate (nProcID, bEnable);
+        }
+
+        public void CheckModulProc (short  nProcID, Boolean  bCheck)
+        {
+            if( m_CheckModulProcDelegate != null)
+                m_CheckModulProcDelegate (nProcID, bCheck);
+        }
+
+        public void StatKeyClick (short  nState, Boolean  bPlus)
+        {
+            if( m_StatKeyClickDelegate != null)
+                m_StatKeyClickDelegate (nState, bPlus);
+        }
+
+        public void StatKeyDown (short  nState, Boolean  bPlus)
+        {
+            if( m_StatKeyDownDelegate != null)
+                m_StatKeyDownDelegate (nState, bPlus);
+        }
+
+        public void StatKeyUp (short  nState, Boolean  bPlus)
+        {
+            if( m_StatKeyUpDelegate != null)
+                m_StatKeyUpDelegate (nState, bPlus);
+        }
+
+        public void StateChanged (short  nState)
+        {
+            if( m_StateChangedDelegate != null)
+                m_StateChangedDelegate (nState);
+        }
+
+        // ----------------------------------------------------------
+        //		Constructor
+        // -----------------------------------------------
+        internal _DMoveStatKeyEvents_SinkHelper()
+        {
+            m_dwCookie = 0;
+            m_HelpDelegate = null;
+            m_InitOKDelegate = null;
+            m_EnableModulProcDelegate = null;
+            m_CheckModulProcDelegate = null;
+            m_StatKeyClickDelegate = null;
+            m_StatKeyDownDelegate = null;
+            m_StatKeyUpDelegate = null;
+            m_StateChangedDelegate = null;
+        }
+    }
+}
