@@ -395,6 +395,24 @@ namespace PrimaryInterOp.MoveStatKey
             GC.SuppressFinalize(this);
         }
 
+        ~_DModeStatKeyEvents_EventProvider()
+        {
+            lock (this)
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < cnt; i++)
+                    {
+                        _DModeStatKeyEvents_SinkHelper helper = (_DModeStatKeyEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
         private void Init()
         {
             UCOMIConnectionPoint pOut = null;

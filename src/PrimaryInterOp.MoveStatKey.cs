@@ -378,6 +378,24 @@ namespace PrimaryInterOp.MoveStatKey
 			typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
+
+		~_DIncStatKeyEvents_EventProvider()
+		{
+			lock ( this )
+			{
+				if ( m_ConnectionPoint != null )
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for ( int index = 0; index < count; index++ )
+					{
+						_DIncStatKeyEvents_SinkHelper helper = (_DIncStatKeyEvents_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise ( helper.m_dwCookie );
+					}
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+		}
 	} ;
 	/// <summary>
 	/// Runtime-callable wrapper for the coordinate status key control. Every extern member is

@@ -408,5 +408,23 @@ namespace PrimaryInterOp.MoveStatKey
             typeof(object).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize (this);
         }
+
+        ~_DDomStatKeyEvents_EventProvider()
+        {
+            lock(this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int aCount = m_aEventSinkHelpers.Count;
+                    for( int i = 0; i < aCount; i++ )
+                    {
+                        _DDomStatKeyEvents_SinkHelper aEventSink = (_DDomStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise( aEventSink.m_dwCookie );
+                    }
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
     }
 }

@@ -490,11 +490,28 @@ namespace PrimaryInterOp.MoveStatKey
         /// </summary>
         public void Dispose( )
         {
-            // Calls the Finalize method declared on object through reflection, then stops the
-            // runtime from finalizing this instance. Subscriptions that are still advised are not
-            // unadvised here.
+            // Runs this provider's finalizer through reflection, which unadvises every subscription
+            // still advised, then stops the runtime from finalizing this instance again.
             typeof(object).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize (this);
+        }
+
+        ~_DOvProStatKeyEvents_EventProvider()
+        {
+            lock(this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int aCount = m_aEventSinkHelpers.Count;
+                    for( int i = 0; i < aCount; i++ )
+                    {
+                        _DOvProStatKeyEvents_SinkHelper aEventSink = (_DOvProStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise( aEventSink.m_dwCookie );
+                    }
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
         }
     }
 }

@@ -83,6 +83,22 @@ public class StatKeyEventsTests
         Assert.Equal(0, control.AdvisedSinks);
     }
 
+    [Theory]
+    [MemberData(nameof(Keys))]
+    public void DisposeEndsEverySubscription(string key)
+    {
+        var control = new StatKeyControl(Find(key + "StatKeyClass"));
+        object provider = Provider(control, key);
+        var log = new List<string>();
+        foreach (EventInfo ev in Find("_D" + key + "StatKeyEvents_Event").GetEvents())
+            ev.AddEventHandler(provider, Handler(ev, log));
+
+        ((IDisposable)provider).Dispose();
+        Assert.Equal(0, control.AdvisedSinks);
+        control.Raise(1103, (short)1);
+        Assert.Empty(log);
+    }
+
     [Fact]
     public void ProvidersKeepOneConnectionPerHandlerAndReleaseTheLastOne()
     {
