@@ -433,7 +433,7 @@ namespace PrimaryInterOp.MoveStatKey
             {
                 // The count is taken once. The loop ends by break right after RemoveAt, so the
                 // stale count is never used to index past the end.
-                int cnt = this.m_aEventSinkHelpers.Count;
+                int cnt = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 while (i < cnt)
                 {
@@ -473,7 +473,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock (this)
             {
-                int cnt = this.m_aEventSinkHelpers.Count;
+                int cnt = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 while (i < cnt)
                 {
@@ -501,7 +501,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock (this)
             {
-                int cnt = this.m_aEventSinkHelpers.Count;
+                int cnt = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 while (i < cnt)
                 {
@@ -529,7 +529,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock (this)
             {
-                int cnt = this.m_aEventSinkHelpers.Count;
+                int cnt = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 while (i < cnt)
                 {
@@ -557,7 +557,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock (this)
             {
-                int cnt = this.m_aEventSinkHelpers.Count;
+                int cnt = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 while (i < cnt)
                 {
@@ -585,7 +585,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock (this)
             {
-                int cnt = this.m_aEventSinkHelpers.Count;
+                int cnt = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 while (i < cnt)
                 {
@@ -613,7 +613,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock (this)
             {
-                int cnt = this.m_aEventSinkHelpers.Count;
+                int cnt = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 while (i < cnt)
                 {
@@ -641,7 +641,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock (this)
             {
-                int cnt = this.m_aEventSinkHelpers.Count;
+                int cnt = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 while (i < cnt)
                 {
@@ -669,7 +669,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock (this)
             {
-                int cnt = this.m_aEventSinkHelpers.Count;
+                int cnt = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 while (i < cnt)
                 {
@@ -697,7 +697,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock (this)
             {
-                int cnt = this.m_aEventSinkHelpers.Count;
+                int cnt = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 while (i < cnt)
                 {
@@ -725,7 +725,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock (this)
             {
-                int cnt = this.m_aEventSinkHelpers.Count;
+                int cnt = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 while (i < cnt)
                 {
@@ -753,7 +753,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock (this)
             {
-                int cnt = this.m_aEventSinkHelpers.Count;
+                int cnt = this.m_aEventSinkHelpers == null ? 0 : this.m_aEventSinkHelpers.Count;
                 int i = 0;
                 while (i < cnt)
                 {

@@ -63,7 +63,7 @@ namespace PrimaryInterOp.MoveStatKey
 				int index;
 				// The count is read before RemoveAt. It equals 1 only when the helper being
 				// removed was the last one in the list.
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for ( index = 0; index < count; index++ )
 				{
 					_DIncStatKeyEvents_SinkHelper helper = (_DIncStatKeyEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -110,7 +110,7 @@ namespace PrimaryInterOp.MoveStatKey
 			lock ( this )
 			{
 				int index;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for ( index = 0; index < count; index++ )
 				{
 					_DIncStatKeyEvents_SinkHelper helper = (_DIncStatKeyEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -149,7 +149,7 @@ namespace PrimaryInterOp.MoveStatKey
 			lock ( this )
 			{
 				int index;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for ( index = 0; index < count; index++ )
 				{
 					_DIncStatKeyEvents_SinkHelper helper = (_DIncStatKeyEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -188,7 +188,7 @@ namespace PrimaryInterOp.MoveStatKey
 			lock ( this )
 			{
 				int index;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for ( index = 0; index < count; index++ )
 				{
 					_DIncStatKeyEvents_SinkHelper helper = (_DIncStatKeyEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -227,7 +227,7 @@ namespace PrimaryInterOp.MoveStatKey
 			lock ( this )
 			{
 				int index;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for ( index = 0; index < count; index++ )
 				{
 					_DIncStatKeyEvents_SinkHelper helper = (_DIncStatKeyEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -266,7 +266,7 @@ namespace PrimaryInterOp.MoveStatKey
 			lock ( this )
 			{
 				int index;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for ( index = 0; index < count; index++ )
 				{
 					_DIncStatKeyEvents_SinkHelper helper = (_DIncStatKeyEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -305,7 +305,7 @@ namespace PrimaryInterOp.MoveStatKey
 			lock ( this )
 			{
 				int index;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for ( index = 0; index < count; index++ )
 				{
 					_DIncStatKeyEvents_SinkHelper helper = (_DIncStatKeyEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -344,7 +344,7 @@ namespace PrimaryInterOp.MoveStatKey
 			lock ( this )
 			{
 				int index;
-				int count = m_aEventSinkHelpers.Count;
+				int count = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for ( index = 0; index < count; index++ )
 				{
 					_DIncStatKeyEvents_SinkHelper helper = (_DIncStatKeyEvents_SinkHelper)m_aEventSinkHelpers[index];

@@ -65,7 +65,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock(this)
             {
-                int aCount = m_aEventSinkHelpers.Count;
+                int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for( int i = 0; i < aCount; i++ )
                 {
                     _DDomStatKeyEvents_SinkHelper aEventSink = (_DDomStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -110,7 +110,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock(this)
             {
-                int aCount = m_aEventSinkHelpers.Count;
+                int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for( int i = 0; i < aCount; i++ )
                 {
                     _DDomStatKeyEvents_SinkHelper aEventSink = (_DDomStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -155,7 +155,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock(this)
             {
-                int aCount = m_aEventSinkHelpers.Count;
+                int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for( int i = 0; i < aCount; i++ )
                 {
                     _DDomStatKeyEvents_SinkHelper aEventSink = (_DDomStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -200,7 +200,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock(this)
             {
-                int aCount = m_aEventSinkHelpers.Count;
+                int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for( int i = 0; i < aCount; i++ )
                 {
                     _DDomStatKeyEvents_SinkHelper aEventSink = (_DDomStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -245,7 +245,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock(this)
             {
-                int aCount = m_aEventSinkHelpers.Count;
+                int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for( int i = 0; i < aCount; i++ )
                 {
                     _DDomStatKeyEvents_SinkHelper aEventSink = (_DDomStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -290,7 +290,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock(this)
             {
-                int aCount = m_aEventSinkHelpers.Count;
+                int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for( int i = 0; i < aCount; i++ )
                 {
                     _DDomStatKeyEvents_SinkHelper aEventSink = (_DDomStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -335,7 +335,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock(this)
             {
-                int aCount = m_aEventSinkHelpers.Count;
+                int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for( int i = 0; i < aCount; i++ )
                 {
                     _DDomStatKeyEvents_SinkHelper aEventSink = (_DDomStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -380,7 +380,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock(this)
             {
-                int aCount = m_aEventSinkHelpers.Count;
+                int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for( int i = 0; i < aCount; i++ )
                 {
                     _DDomStatKeyEvents_SinkHelper aEventSink = (_DDomStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];

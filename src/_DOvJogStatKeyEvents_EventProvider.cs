@@ -66,7 +66,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock(this)
             {
-                int aCount = m_aEventSinkHelpers.Count;
+                int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for( int i = 0; i < aCount; i++ )
                 {
                     _DOvJogStatKeyEvents_SinkHelper aEventSink = (_DOvJogStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -111,7 +111,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock(this)
             {
-                int aCount = m_aEventSinkHelpers.Count;
+                int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for( int i = 0; i < aCount; i++ )
                 {
                     _DOvJogStatKeyEvents_SinkHelper aEventSink = (_DOvJogStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -156,7 +156,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock(this)
             {
-                int aCount = m_aEventSinkHelpers.Count;
+                int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for( int i = 0; i < aCount; i++ )
                 {
                     _DOvJogStatKeyEvents_SinkHelper aEventSink = (_DOvJogStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -201,7 +201,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock(this)
             {
-                int aCount = m_aEventSinkHelpers.Count;
+                int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for( int i = 0; i < aCount; i++ )
                 {
                     _DOvJogStatKeyEvents_SinkHelper aEventSink = (_DOvJogStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -246,7 +246,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock(this)
             {
-                int aCount = m_aEventSinkHelpers.Count;
+                int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for( int i = 0; i < aCount; i++ )
                 {
                     _DOvJogStatKeyEvents_SinkHelper aEventSink = (_DOvJogStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -291,7 +291,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock(this)
             {
-                int aCount = m_aEventSinkHelpers.Count;
+                int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for( int i = 0; i < aCount; i++ )
                 {
                     _DOvJogStatKeyEvents_SinkHelper aEventSink = (_DOvJogStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -336,7 +336,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock(this)
             {
-                int aCount = m_aEventSinkHelpers.Count;
+                int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for( int i = 0; i < aCount; i++ )
                 {
                     _DOvJogStatKeyEvents_SinkHelper aEventSink = (_DOvJogStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -381,7 +381,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock(this)
             {
-                int aCount = m_aEventSinkHelpers.Count;
+                int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for( int i = 0; i < aCount; i++ )
                 {
                     _DOvJogStatKeyEvents_SinkHelper aEventSink = (_DOvJogStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -426,7 +426,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock(this)
             {
-                int aCount = m_aEventSinkHelpers.Count;
+                int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for( int i = 0; i < aCount; i++ )
                 {
                     _DOvJogStatKeyEvents_SinkHelper aEventSink = (_DOvJogStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];

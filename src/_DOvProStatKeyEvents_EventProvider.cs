@@ -96,7 +96,7 @@ namespace PrimaryInterOp.MoveStatKey
             {
                 // The count is read before the loop. The loop exits right after the first
                 // RemoveAt, so the shrinking list is never indexed past its end.
-                int aCount = m_aEventSinkHelpers.Count;
+                int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for( int i = 0; i < aCount; i++ )
                 {
                     // Sinks added for other events have this delegate field null, so the null test
@@ -150,7 +150,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock(this)
             {
-                int aCount = m_aEventSinkHelpers.Count;
+                int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for( int i = 0; i < aCount; i++ )
                 {
                     _DOvProStatKeyEvents_SinkHelper aEventSink = (_DOvProStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -195,7 +195,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock(this)
             {
-                int aCount = m_aEventSinkHelpers.Count;
+                int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for( int i = 0; i < aCount; i++ )
                 {
                     _DOvProStatKeyEvents_SinkHelper aEventSink = (_DOvProStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -240,7 +240,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock(this)
             {
-                int aCount = m_aEventSinkHelpers.Count;
+                int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for( int i = 0; i < aCount; i++ )
                 {
                     _DOvProStatKeyEvents_SinkHelper aEventSink = (_DOvProStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -285,7 +285,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock(this)
             {
-                int aCount = m_aEventSinkHelpers.Count;
+                int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for( int i = 0; i < aCount; i++ )
                 {
                     _DOvProStatKeyEvents_SinkHelper aEventSink = (_DOvProStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -330,7 +330,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock(this)
             {
-                int aCount = m_aEventSinkHelpers.Count;
+                int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for( int i = 0; i < aCount; i++ )
                 {
                     _DOvProStatKeyEvents_SinkHelper aEventSink = (_DOvProStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -375,7 +375,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock(this)
             {
-                int aCount = m_aEventSinkHelpers.Count;
+                int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for( int i = 0; i < aCount; i++ )
                 {
                     _DOvProStatKeyEvents_SinkHelper aEventSink = (_DOvProStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -420,7 +420,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock(this)
             {
-                int aCount = m_aEventSinkHelpers.Count;
+                int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for( int i = 0; i < aCount; i++ )
                 {
                     _DOvProStatKeyEvents_SinkHelper aEventSink = (_DOvProStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];
@@ -465,7 +465,7 @@ namespace PrimaryInterOp.MoveStatKey
         {
             lock(this)
             {
-                int aCount = m_aEventSinkHelpers.Count;
+                int aCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for( int i = 0; i < aCount; i++ )
                 {
                     _DOvProStatKeyEvents_SinkHelper aEventSink = (_DOvProStatKeyEvents_SinkHelper) m_aEventSinkHelpers[i];

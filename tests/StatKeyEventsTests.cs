@@ -81,6 +81,9 @@ public class StatKeyEventsTests
         foreach (var pair in handlers)
             pair.Key.RemoveEventHandler(provider, pair.Value);
         Assert.Equal(0, control.AdvisedSinks);
+        // A handler removed again once the last one is gone is ignored.
+        foreach (var pair in handlers)
+            pair.Key.RemoveEventHandler(provider, pair.Value);
     }
 
     [Theory]
