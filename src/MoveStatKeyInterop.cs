@@ -45,76 +45,76 @@ namespace PrimaryInterOp.MoveStatKey
             this.m_HelpDelegate = null;
         }
 
-        public void NewValue(short Value)
+        public void NewValue(short nValue)
         {
             // Each sink carries at most one delegate. Every other event arriving on this sink
             // finds a null field and is dropped here.
             if (this.m_NewValueDelegate != null)
             {
-                this.m_NewValueDelegate(Value);
+                this.m_NewValueDelegate(nValue);
             }
         }
 
-        public void StateChanged(short state)
+        public void StateChanged(short nState)
         {
             if (this.m_StateChangedDelegate != null)
             {
-                this.m_StateChangedDelegate(state);
+                this.m_StateChangedDelegate(nState);
             }
         }
 
         /// <summary>
-        /// Key and ShiftState are passed on unchanged; the same shape holds for the down, click and
-        /// module-proc events.
+        /// nState and bPlus are passed on unchanged, and so are the arguments of the down, click
+        /// and module-proc events.
         /// </summary>
-        public void StatKeyUp(short Key, bool ShiftState)
+        public void StatKeyUp(short nState, bool bPlus)
         {
             if (this.m_StatKeyUpDelegate != null)
             {
-                this.m_StatKeyUpDelegate(Key, ShiftState);
+                this.m_StatKeyUpDelegate(nState, bPlus);
             }
         }
 
-        public void StatKeyDown(short Key, bool ShiftState)
+        public void StatKeyDown(short nState, bool bPlus)
         {
             if (this.m_StatKeyDownDelegate != null)
             {
-                this.m_StatKeyDownDelegate(Key, ShiftState);
+                this.m_StatKeyDownDelegate(nState, bPlus);
             }
         }
 
-        public void StatKeyClick(short Key, bool ShiftState)
+        public void StatKeyClick(short nState, bool bPlus)
         {
             if (this.m_StatKeyClickDelegate != null)
             {
-                this.m_StatKeyClickDelegate(Key, ShiftState);
+                this.m_StatKeyClickDelegate(nState, bPlus);
             }
         }
 
-        public void CheckModulProc(short Key, bool ShiftState)
+        public void CheckModulProc(short nProcID, bool bCheck)
         {
             if (this.m_CheckModulProcDelegate != null)
             {
-                this.m_CheckModulProcDelegate(Key, ShiftState);
+                this.m_CheckModulProcDelegate(nProcID, bCheck);
             }
         }
 
-        public void EnableModulProc(short Key, bool ShiftState)
+        public void EnableModulProc(short nProcID, bool bEnable)
         {
             if (this.m_EnableModulProcDelegate != null)
             {
-                this.m_EnableModulProcDelegate(Key, ShiftState);
+                this.m_EnableModulProcDelegate(nProcID, bEnable);
             }
         }
 
         /// <summary>
-        /// Ok is passed on unchanged to the InitOK handler.
+        /// bOK is passed on unchanged to the InitOK handler.
         /// </summary>
-        public void InitOK(bool Ok)
+        public void InitOK(bool bOK)
         {
             if (this.m_InitOKDelegate != null)
             {
-                this.m_InitOKDelegate(Ok);
+                this.m_InitOKDelegate(bOK);
             }
         }
 
@@ -122,11 +122,11 @@ namespace PrimaryInterOp.MoveStatKey
         /// Both strings are passed on as received; a null from the control reaches the handler as
         /// null.
         /// </summary>
-        public void Help(string Text1, string Text2)
+        public void Help(string strModule, string strKey)
         {
             if (this.m_HelpDelegate != null)
             {
-                this.m_HelpDelegate(Text1, Text2);
+                this.m_HelpDelegate(strModule, strKey);
             }
         }
     }

@@ -32,61 +32,61 @@ namespace PrimaryInterOp.MoveStatKey
         /// for null, because a sink carries a handler for only one event and the control calls
         /// every method of the interface.
         /// </summary>
-        public void NewValue (short  MotorNumber)
+        public void NewValue (short  nValue)
         {
             if( m_NewValueDelegate != null)
-                m_NewValueDelegate (MotorNumber);
+                m_NewValueDelegate (nValue);
         }
 
-        public void StateChanged (short  MotorNumber)
+        public void StateChanged (short  nState)
         {
             if( m_StateChangedDelegate != null)
-                m_StateChangedDelegate (MotorNumber);
+                m_StateChangedDelegate (nState);
         }
 
-        public void StatKeyUp (short  KeyNumber, Boolean  AdditionalData)
+        public void StatKeyUp (short  nState, Boolean  bPlus)
         {
             if( m_StatKeyUpDelegate != null)
-                m_StatKeyUpDelegate (KeyNumber, AdditionalData);
+                m_StatKeyUpDelegate (nState, bPlus);
         }
 
-        public void StatKeyDown (short  KeyNumber, Boolean  AdditionalData)
+        public void StatKeyDown (short  nState, Boolean  bPlus)
         {
             if( m_StatKeyDownDelegate != null)
-                m_StatKeyDownDelegate (KeyNumber, AdditionalData);
+                m_StatKeyDownDelegate (nState, bPlus);
         }
 
-        public void StatKeyClick (short  KeyNumber, Boolean  AdditionalData)
+        public void StatKeyClick (short  nState, Boolean  bPlus)
         {
             if( m_StatKeyClickDelegate != null)
-                m_StatKeyClickDelegate (KeyNumber, AdditionalData);
+                m_StatKeyClickDelegate (nState, bPlus);
         }
 
-        public void CheckModulProc (short  MotorNumber, Boolean  AdditionalData)
+        public void CheckModulProc (short  nProcID, Boolean  bCheck)
         {
             if( m_CheckModulProcDelegate != null)
-                m_CheckModulProcDelegate (MotorNumber, AdditionalData);
+                m_CheckModulProcDelegate (nProcID, bCheck);
         }
 
-        public void EnableModulProc (short  MotorNumber, Boolean  AdditionalData)
+        public void EnableModulProc (short  nProcID, Boolean  bEnable)
         {
             if( m_EnableModulProcDelegate != null)
-                m_EnableModulProcDelegate (MotorNumber, AdditionalData);
+                m_EnableModulProcDelegate (nProcID, bEnable);
         }
 
-        public void InitOK (Boolean  InitData)
+        public void InitOK (Boolean  bOK)
         {
             if( m_InitOKDelegate != null)
-                m_InitOKDelegate (InitData);
+                m_InitOKDelegate (bOK);
         }
 
         /// <summary>
         /// The two strings are passed through as received, with no check or conversion.
         /// </summary>
-        public void Help (String  MotorName, String  HelpDirectory)
+        public void Help (String  strModule, String  strKey)
         {
             if( m_HelpDelegate != null)
-                m_HelpDelegate (MotorName, HelpDirectory);
+                m_HelpDelegate (strModule, strKey);
         }
 
         // ----------------------------------------------------------
