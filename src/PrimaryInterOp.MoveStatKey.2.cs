@@ -30,51 +30,51 @@ namespace PrimaryInterOp.MoveStatKey
         /// value as the return instead of turning failures into exceptions. The meaning of nProcID
         /// and of the parameter string is defined by the control.
         /// </summary>
-        [DispId(0x3e9), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1001), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         short ModulProc([In] short nProcID, [In, MarshalAs(UnmanagedType.BStr)] string strParaList);
 
-        [DispId(0x3eb), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1003), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void NewLanguage();
 
         /// <summary>
         /// InitOCX and ExitOCX form a start and stop pair; the matching InitOK event reports
         /// whether start-up succeeded, so a caller should wait for it before relying on the key.
         /// </summary>
-        [DispId(0x3f2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1010), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void InitOCX();
 
-        [DispId(0x3f3), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1011), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void ExitOCX();
 
-        [DispId(0x3ed), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1005), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void NewConDB();
 
         /// <summary>
         /// Strings cross as BSTRs, so the marshaler allocates and frees the COM string for each
         /// call; a null string is passed as a null BSTR.
         /// </summary>
-        [DispId(0x456), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1110), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void SetText([In, MarshalAs(UnmanagedType.BStr)] string strText);
 
-        [DispId(0x457), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1111), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void SetValue([In, MarshalAs(UnmanagedType.BStr)] string strValue);
 
         /// <summary>
         /// The picture is passed as an OLE picture interface pointer and nState selects which key
         /// state it belongs to; the valid range of nState is defined by the control.
         /// </summary>
-        [DispId(0x458), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1112), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void SetPicture([In] short nState, [In, MarshalAs(UnmanagedType.Interface)] stdole.StdPicture pPic);
 
         /// <summary>
-        /// KeyDown and KeyUp have swapped DispIds (0x45a and 0x459) relative to their order here;
+        /// KeyDown and KeyUp have swapped DispIds (1114 and 1113) relative to their order here;
         /// the ids, not the declaration order, decide which method runs, so do not renumber them to
         /// look sequential.
         /// </summary>
-        [DispId(0x45a), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1114), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void KeyDown([In] bool bSecond);
 
-        [DispId(0x459), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1113), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void KeyUp([In] bool bSecond);
     }
 
@@ -91,32 +91,32 @@ namespace PrimaryInterOp.MoveStatKey
     ]
     public interface _DIncStatKeyEvents
     {
-        [DispId(0x3ec), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1004), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Help([MarshalAs(UnmanagedType.BStr)] string strModule, [MarshalAs(UnmanagedType.BStr)] string strKey);
 
-        [DispId(0x3fc), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1020), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void InitOK(bool bOK);
 
-        [DispId(0x406), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1030), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void EnableModulProc(short nProcID, bool bEnable);
 
-        [DispId(0x407), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1031), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void CheckModulProc(short nProcID, bool bCheck);
 
         /// <summary>
         /// Click, down and up share one shape: nState is the key state and bPlus tells which of the
         /// two key halves was pressed.
         /// </summary>
-        [DispId(0x44c), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1100), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void StatKeyClick(short nState, bool bPlus);
 
-        [DispId(0x44d), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1101), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void StatKeyDown(short nState, bool bPlus);
 
-        [DispId(0x44e), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1102), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void StatKeyUp(short nState, bool bPlus);
 
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x44f)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1103)]
         void StateChanged(short nState);
     }
 
@@ -188,38 +188,38 @@ namespace PrimaryInterOp.MoveStatKey
         [DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void AboutBox();
 
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x3e9)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1001)]
         short ModulProc([In] short nProcID, [In, MarshalAs(UnmanagedType.BStr)] string strParaList);
 
-        [DispId(0x3eb), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1003), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void NewLanguage();
 
-        [DispId(0x3f2), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1010), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void InitOCX();
 
-        [DispId(0x3f3), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1011), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void ExitOCX();
 
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x3ed)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1005)]
         void NewConDB();
 
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x456)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1110)]
         void SetText([In, MarshalAs(UnmanagedType.BStr)] string strText);
 
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x457)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1111)]
         void SetValue([In, MarshalAs(UnmanagedType.BStr)] string strValue);
 
-        [DispId(0x458), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1112), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void SetPicture([In] short nState, [In, MarshalAs(UnmanagedType.Interface)] stdole.StdPicture pPic);
 
-        [DispId(0x45a), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1114), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void KeyDown([In] bool bSecond);
 
-        [DispId(0x459), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1113), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void KeyUp([In] bool bSecond);
 
         /// <summary>
-        /// Uses low DispIds (8 and 9) that do not collide with the shared 0x3e9 to 0x45a range. Six
+        /// Uses low DispIds (8 and 9) that do not collide with the shared 1001 to 1114 range. Six
         /// axis values are always passed; there is no count argument, so unused axes must still be
         /// supplied.
         /// </summary>
@@ -246,28 +246,28 @@ namespace PrimaryInterOp.MoveStatKey
     ]
     public interface _DModeStatKeyEvents
     {
-        [DispId(0x3ec), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1004), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Help([MarshalAs(UnmanagedType.BStr)] string strModule, [MarshalAs(UnmanagedType.BStr)] string strKey);
 
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x3fc)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1020)]
         void InitOK(bool bOK);
 
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x406)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1030)]
         void EnableModulProc(short nProcID, bool bEnable);
 
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x407)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1031)]
         void CheckModulProc(short nProcID, bool bCheck);
 
-        [DispId(0x44c), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1100), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void StatKeyClick(short nState, bool bPlus);
 
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x44d)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1101)]
         void StatKeyDown(short nState, bool bPlus);
 
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x44e)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1102)]
         void StatKeyUp(short nState, bool bPlus);
 
-        [DispId(0x44f), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1103), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void StateChanged(short nState);
 
         [DispId(1), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -371,34 +371,34 @@ namespace PrimaryInterOp.MoveStatKey
         [DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void AboutBox();
 
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x3e9)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1001)]
         short ModulProc([In] short nProcID, [In, MarshalAs(UnmanagedType.BStr)] string strParaList);
 
-        [DispId(0x3eb), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1003), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void NewLanguage();
 
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x3f2)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1010)]
         void InitOCX();
 
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x3f3)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1011)]
         void ExitOCX();
 
-        [DispId(0x3ed), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1005), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void NewConDB();
 
-        [DispId(0x456), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1110), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void SetText([In, MarshalAs(UnmanagedType.BStr)] string strText);
 
-        [DispId(0x457), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1111), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void SetValue([In, MarshalAs(UnmanagedType.BStr)] string strValue);
 
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x458)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1112)]
         void SetPicture([In] short nState, [In, MarshalAs(UnmanagedType.Interface)] stdole.StdPicture pPic);
 
-        [DispId(0x45a), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1114), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void KeyDown([In] bool bSecond);
 
-        [DispId(0x459), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1113), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void KeyUp([In] bool bSecond);
     }
 
@@ -414,28 +414,28 @@ namespace PrimaryInterOp.MoveStatKey
     ]
     public interface _DMoveStatKeyEvents
     {
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x3ec)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1004)]
         void Help([MarshalAs(UnmanagedType.BStr)] string strModule, [MarshalAs(UnmanagedType.BStr)] string strKey);
 
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x3fc)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1020)]
         void InitOK(bool bOK);
 
-        [DispId(0x406), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1030), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void EnableModulProc(short nProcID, bool bEnable);
 
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x407)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1031)]
         void CheckModulProc(short nProcID, bool bCheck);
 
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x44c)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1100)]
         void StatKeyClick(short nState, bool bPlus);
 
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x44d)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1101)]
         void StatKeyDown(short nState, bool bPlus);
 
-        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x44e)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1102)]
         void StatKeyUp(short nState, bool bPlus);
 
-        [DispId(0x44f), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1103), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void StateChanged(short nState);
     }
 

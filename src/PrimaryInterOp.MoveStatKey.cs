@@ -404,9 +404,9 @@ namespace PrimaryInterOp.MoveStatKey
 	/// </summary>
 	[ComImport]
 	[Guid("FA45F631-6D1A-11CF-918D-0020AF3C12CE")]
-	[TypeLibType((short)0x22)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
 	[ComSourceInterfaces("PrimaryInterOp.MoveStatKey._DCoordStatKeyEvents\0\0")]
-	[ClassInterface((short)0x0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	public class CoordStatKeyClass : _DCoordStatKey, CoordStatKey, _DCoordStatKeyEvents_Event
 	{
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -563,8 +563,8 @@ namespace PrimaryInterOp.MoveStatKey
 	/// </summary>
 	[ComImport]
 	[Guid("FA45F628-6D1A-11CF-918D-0020AF3C12CE")]
-	[TypeLibType((short)0x22)]
-	[ClassInterface((short)0x0)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComSourceInterfaces("PrimaryInterOp.MoveStatKey._DDomStatKeyEvents\0\0")]
 	public class DomStatKeyClass : _DDomStatKey, DomStatKey, _DDomStatKeyEvents_Event
 	{
@@ -729,15 +729,15 @@ namespace PrimaryInterOp.MoveStatKey
 		/// The values from here on are contiguous. Code that walks them as a range relies on there
 		/// being no gaps.
 		/// </summary>
-		public const short eStateRobExt1 = 0x2;
-		public const short eStateRobExt2 = 0x3;
-		public const short eStateRobRoot = 0x4;
-		public const short eStateRobKin1 = 0x5;
-		public const short eStateRobKin2 = 0x6;
-		public const short eStateRobKin3 = 0x7;
-		public const short eStateRobKin4 = 0x8;
-		public const short eStateRobKin5 = 0x9;
-		public const short eStateRobKin6 = 0xa;
+		public const short eStateRobExt1 = 2;
+		public const short eStateRobExt2 = 3;
+		public const short eStateRobRoot = 4;
+		public const short eStateRobKin1 = 5;
+		public const short eStateRobKin2 = 6;
+		public const short eStateRobKin3 = 7;
+		public const short eStateRobKin4 = 8;
+		public const short eStateRobKin5 = 9;
+		public const short eStateRobKin6 = 10;
 	}
 	/// <summary>
 	/// Wrapper for the external axis status key control. It adds GetKeyMove to the common key
@@ -746,8 +746,8 @@ namespace PrimaryInterOp.MoveStatKey
 	[ComImport]
 	[ComSourceInterfaces("PrimaryInterOp.MoveStatKey._DEAxisStatKeyEvents\0\0")]
 	[Guid("FA45F63D-6D1A-11CF-918D-0020AF3C12CE")]
-	[ClassInterface((short)0x0)]
-	[TypeLibType((short)0x22)]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
 	public class EAxisStatKeyClass : _DEAxisStatKey, EAxisStatKey, _DEAxisStatKeyEvents_Event
 	{
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
