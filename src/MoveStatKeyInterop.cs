@@ -415,13 +415,11 @@ namespace PrimaryInterOp.MoveStatKey
 
         private void Init()
         {
-            UCOMIConnectionPoint pOut = null;
             // The event interface's IID, given as the 16 bytes in the layout the Guid(byte[])
             // constructor expects. FindConnectionPoint looks up the control's event point by this
             // IID, so the bytes must stay exactly as they are.
             Guid riid = new Guid(new byte[] { 0x34, 0xf6, 0x45, 0xfa, 0x1a, 0x6d, 0xcf, 0x11, 0x91, 0x8d, 0x0, 0x20, 0xaf, 0x3c, 0x12, 0xce });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pOut);
-            this.m_ConnectionPoint = pOut;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out this.m_ConnectionPoint);
             // The sink list is created together with the connection point. Both are null before
             // the first subscription and again after the last one is removed.
             this.m_aEventSinkHelpers = new ArrayList();

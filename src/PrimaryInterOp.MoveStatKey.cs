@@ -27,12 +27,10 @@ namespace PrimaryInterOp.MoveStatKey
 		/// </summary>
 		private void Init()
 		{
-			UCOMIConnectionPoint tmp = null;
 			// The connection point is looked up once per subscription cycle and reused by every
 			// add_ and remove_ until the last handler is removed.
 			Guid g = new Guid ( new byte[] { 0x4a, 0xf6, 0x45, 0xfa, 0x1a, 0x6d, 0xcf, 0x11, 0x91, 0x8d, 0x0, 0x20, 0xaf, 0x3c, 0x12, 0xce } );
-			m_ConnectionPointContainer.FindConnectionPoint ( ref g, out tmp);
-			m_ConnectionPoint = (UCOMIConnectionPoint)tmp;
+			m_ConnectionPointContainer.FindConnectionPoint ( ref g, out m_ConnectionPoint );
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		public void add_StateChanged ( _DIncStatKeyEvents_StateChangedEventHandler handler )

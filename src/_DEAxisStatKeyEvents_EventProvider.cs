@@ -23,10 +23,8 @@ namespace PrimaryInterOp.MoveStatKey
 
         private void Init()
         {
-            UCOMIConnectionPoint tmp = null;
             Guid theGuid = new Guid ("FA45F63C-6D1A-11CF-918D-0020AF3C12CE");
-            m_ConnectionPointContainer.FindConnectionPoint( ref theGuid, out tmp);
-            m_ConnectionPoint = (UCOMIConnectionPoint) tmp;
+            m_ConnectionPointContainer.FindConnectionPoint( ref theGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 

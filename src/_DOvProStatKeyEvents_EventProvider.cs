@@ -50,12 +50,10 @@ namespace PrimaryInterOp.MoveStatKey
         /// </summary>
         private void Init()
         {
-            UCOMIConnectionPoint tmp = null;
             Guid theGuid = new Guid ("FA45F642-6D1A-11CF-918D-0020AF3C12CE");
-            // The out value is cast and stored without a null check, so if the lookup yields
+            // The out value is stored without a null check, so if the lookup yields
             // nothing the first Advise call below fails.
-            m_ConnectionPointContainer.FindConnectionPoint( ref theGuid, out tmp);
-            m_ConnectionPoint = (UCOMIConnectionPoint) tmp;
+            m_ConnectionPointContainer.FindConnectionPoint( ref theGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
 
