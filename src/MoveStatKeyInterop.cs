@@ -138,7 +138,6 @@ namespace PrimaryInterOp.MoveStatKey
     internal sealed class _DModeStatKeyEvents_EventProvider : _DModeStatKeyEvents_Event, IDisposable
     {
 
-        // Fields
         private ArrayList m_aEventSinkHelpers;
         /// <summary>
         /// Null while no handler is subscribed; the add_ methods use it to decide whether Init must
@@ -160,7 +159,6 @@ namespace PrimaryInterOp.MoveStatKey
         event _DModeStatKeyEvents_DrivesOkChangedEventHandler _DModeStatKeyEvents_Event.DrivesOkChanged { add { add_DrivesOkChanged(value); } remove { remove_DrivesOkChanged(value); } }
         event _DModeStatKeyEvents_NewIncStateEventHandler _DModeStatKeyEvents_Event.NewIncState { add { add_NewIncState(value); } remove { remove_NewIncState(value); } }
 
-        // Methods
         public _DModeStatKeyEvents_EventProvider(object container)
         {
             // The cast throws InvalidCastException when the object passed in does not implement

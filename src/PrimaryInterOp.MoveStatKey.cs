@@ -7,7 +7,7 @@ namespace PrimaryInterOp.MoveStatKey
 	using System.Reflection;
 	using stdole;
 	
-	internal sealed partial class _DIncStatKeyEvents_EventProvider : _DIncStatKeyEvents_Event , IDisposable
+	internal sealed class _DIncStatKeyEvents_EventProvider : _DIncStatKeyEvents_Event , IDisposable
 	{
 		private UCOMIConnectionPointContainer m_ConnectionPointContainer;
 		private ArrayList m_aEventSinkHelpers;
@@ -394,7 +394,7 @@ namespace PrimaryInterOp.MoveStatKey
 				}
 			}
 		}
-	} ;
+	}
 	/// <summary>
 	/// Runtime-callable wrapper for the coordinate status key control. Every extern member is
 	/// forwarded to the COM object through the DispId given, so each DispId has to match the

@@ -7,7 +7,7 @@ namespace PrimaryInterOp.MoveStatKey
     /// <summary>
     /// Helper class for connecting to COM connection points.
     /// </summary>
-    internal sealed partial class _DOvProStatKeyEvents_EventProvider : _DOvProStatKeyEvents_Event , IDisposable
+    internal sealed class _DOvProStatKeyEvents_EventProvider : _DOvProStatKeyEvents_Event , IDisposable
     {
         /// <summary>
         /// Cast from the object passed to the constructor; if that object does not implement this
